@@ -49,13 +49,13 @@ namespace ExcelLauncher
 
             if ((sArgs.Length == 0))
             {
-                Interaction.Shell(My.MySettingsProperty.Settings.OfficeLocation, AppWinStyle.MaximizedFocus, false, -1);
+                Interaction.Shell("\"" + My.MySettingsProperty.Settings.OfficeLocation + "\"", AppWinStyle.MaximizedFocus, false, -1);
             }
             else
             {
-                // Only the first argument is passed, quoted so a file name with spaces stays
-                // whole; the program path is left unquoted.
-                Interaction.Shell(My.MySettingsProperty.Settings.OfficeLocation + " \"" + sArgs[0] + "\"", AppWinStyle.MaximizedFocus, false, -1);
+                // Only the first argument is passed; it and the program path are quoted so a
+                // path with spaces stays whole.
+                Interaction.Shell("\"" + My.MySettingsProperty.Settings.OfficeLocation + "\" \"" + sArgs[0] + "\"", AppWinStyle.MaximizedFocus, false, -1);
             }
 
             // Shell does not wait for the program, so this closes the notice right after
