@@ -138,7 +138,7 @@ namespace ExcelLauncher.My
             {
                 bool SetProjectError(Exception exception)
                 {
-                    Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError((Exception)exception);
+                    Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(exception);
                     return true;
                 }
                 if (Instance == null || Instance.IsDisposed)
@@ -157,18 +157,16 @@ namespace ExcelLauncher.My
                     MyForms.m_FormBeingCreated.Add(typeof(T), null);
                     try
                     {
-                        string left;
                         try
                         {
                             return Activator.CreateInstance<T>();
                         }
-                        catch (TargetInvocationException ex) when (SetProjectError((Exception)ex) && ex.InnerException != null)
+                        catch (TargetInvocationException ex) when (SetProjectError(ex) && ex.InnerException != null)
                         {
-                            left = Utils.GetResourceString("WinForms_SeeInnerException", new string[]
+                            throw new InvalidOperationException(Utils.GetResourceString("WinForms_SeeInnerException", new string[]
                             {
                                 ex.InnerException.Message
-                            });
-                            throw new InvalidOperationException(left, ex.InnerException);
+                            }), ex.InnerException);
                         }
                     }
                     finally
